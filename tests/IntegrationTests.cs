@@ -5,7 +5,7 @@ using Xunit;
 
 public class IntegrationTests
 {
-	static NativeTracebackIntegration Host()
+	private static NativeTracebackIntegration Host()
 	{
 		return (NativeTracebackIntegration)typeof(AdColonyTracebackIntegration).GetProperty("Instance", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 	}
